@@ -33,11 +33,11 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     /// </summary>
     private void OnExtendVirtualDiskOperationCompleted(object arg) {
         // If no handler is attached, the result is dropped and nothing is raised.
-        if ((this.fy != null)) {
+        if ((this.ExtendVirtualDiskCompleted != null)) {
             // InvokeAsync always passes an InvokeCompletedEventArgs here, so this cast holds for
             // callbacks created in this class.
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.fy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ExtendVirtualDiskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -104,11 +104,11 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     private void OnExtendVirtualDisk_TaskOperationCompleted(object arg) {
         // Nothing is raised when no handler is attached, so a result that nobody listens for is
         // lost.
-        if ((this.fz != null)) {
+        if ((this.ExtendVirtualDisk_TaskCompleted != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
             // Results are handed on in a typed wrapper. Reading the result from it after an error
             // or cancellation is not meaningful, so check Error and Cancelled first.
-            this.fz(this, new ExtendVirtualDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ExtendVirtualDisk_TaskCompleted(this, new ExtendVirtualDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -152,9 +152,9 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     private void OnQueryVirtualDiskFragmentationOperationCompleted(object arg) {
-        if ((this.ga != null)) {
+        if ((this.QueryVirtualDiskFragmentationCompleted != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.ga(this, new QueryVirtualDiskFragmentationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.QueryVirtualDiskFragmentationCompleted(this, new QueryVirtualDiskFragmentationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -201,11 +201,11 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     private void OnDefragmentVirtualDiskOperationCompleted(object arg) {
-        if ((this.gb != null)) {
+        if ((this.DefragmentVirtualDiskCompleted != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
             // Void operations complete with the plain AsyncCompletedEventArgs, because there is no
             // result to carry.
-            this.gb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DefragmentVirtualDiskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -250,9 +250,9 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     private void OnDefragmentVirtualDisk_TaskOperationCompleted(object arg) {
-        if ((this.gc != null)) {
+        if ((this.DefragmentVirtualDisk_TaskCompleted != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.gc(this, new DefragmentVirtualDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DefragmentVirtualDisk_TaskCompleted(this, new DefragmentVirtualDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -308,9 +308,9 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     private void OnShrinkVirtualDiskOperationCompleted(object arg) {
-        if ((this.gd != null)) {
+        if ((this.ShrinkVirtualDiskCompleted != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.gd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ShrinkVirtualDiskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -361,9 +361,9 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     private void OnShrinkVirtualDisk_TaskOperationCompleted(object arg) {
-        if ((this.ge != null)) {
+        if ((this.ShrinkVirtualDisk_TaskCompleted != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.ge(this, new ShrinkVirtualDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ShrinkVirtualDisk_TaskCompleted(this, new ShrinkVirtualDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -401,9 +401,9 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     private void OnInflateVirtualDiskOperationCompleted(object arg) {
-        if ((this.gf != null)) {
+        if ((this.InflateVirtualDiskCompleted != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.gf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.InflateVirtualDiskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -444,9 +444,9 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     private void OnInflateVirtualDisk_TaskOperationCompleted(object arg) {
-        if ((this.gg != null)) {
+        if ((this.InflateVirtualDisk_TaskCompleted != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.gg(this, new InflateVirtualDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.InflateVirtualDisk_TaskCompleted(this, new InflateVirtualDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -484,9 +484,9 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     private void OnZeroFillVirtualDiskOperationCompleted(object arg) {
-        if ((this.gh != null)) {
+        if ((this.ZeroFillVirtualDiskCompleted != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.gh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ZeroFillVirtualDiskCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -527,9 +527,9 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     private void OnZeroFillVirtualDisk_TaskOperationCompleted(object arg) {
-        if ((this.gi != null)) {
+        if ((this.ZeroFillVirtualDisk_TaskCompleted != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.gi(this, new ZeroFillVirtualDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ZeroFillVirtualDisk_TaskCompleted(this, new ZeroFillVirtualDisk_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -574,9 +574,9 @@ public partial class VimService : System.Web.Services.Protocols.SoapHttpClientPr
     }
     
     private void OnSetVirtualDiskUuidOperationCompleted(object arg) {
-        if ((this.gj != null)) {
+        if ((this.SetVirtualDiskUuidCompleted != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.gj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.SetVirtualDiskUuidCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

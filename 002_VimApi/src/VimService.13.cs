@@ -28,14 +28,14 @@ namespace VimApi
             // Reading the handler field once per completion means a handler added after the call
             // started still receives the result, as long as it was attached before the call
             // finished.
-            if ((this.it != null)) {
+            if ((this.ReconfigureAutostartCompleted != null)) {
                 // InvokeAsync passes its completion state as an InvokeCompletedEventArgs, so this
                 // cast matches what the base class hands to the callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // ReconfigureAutostart has no return value, so plain AsyncCompletedEventArgs is
                 // enough here. Error and Cancelled must be checked by the handler, because nothing
                 // is thrown on this path.
-                this.it(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureAutostartCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -89,9 +89,9 @@ namespace VimApi
         /// If nothing is attached to the handler, a failed power-on goes unnoticed on this path.
         /// </summary>
         private void OnAutoStartPowerOnOperationCompleted(object arg) {
-            if ((this.iu != null)) {
+            if ((this.AutoStartPowerOnCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AutoStartPowerOnCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +130,9 @@ namespace VimApi
         }
         
         private void OnAutoStartPowerOffOperationCompleted(object arg) {
-            if ((this.iv != null)) {
+            if ((this.AutoStartPowerOffCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AutoStartPowerOffCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -183,11 +183,11 @@ namespace VimApi
         /// invokeArgs.Results, so the boot device info reaches the handler.
         /// </summary>
         private void OnQueryBootDevicesOperationCompleted(object arg) {
-            if ((this.iw != null)) {
+            if ((this.QueryBootDevicesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array is passed through unread. If the call failed, the handler has
                 // to check Error before reading the result.
-                this.iw(this, new QueryBootDevicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryBootDevicesCompleted(this, new QueryBootDevicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace VimApi
         }
         
         private void OnUpdateBootDeviceOperationCompleted(object arg) {
-            if ((this.ix != null)) {
+            if ((this.UpdateBootDeviceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ix(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateBootDeviceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,9 +276,9 @@ namespace VimApi
         }
         
         private void OnEnableHyperThreadingOperationCompleted(object arg) {
-            if ((this.iy != null)) {
+            if ((this.EnableHyperThreadingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EnableHyperThreadingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,9 +317,9 @@ namespace VimApi
         
         private void OnDisableHyperThreadingOperationCompleted(object arg) {
             // As with the other void calls, no handler means any error is discarded.
-            if ((this.iz != null)) {
+            if ((this.DisableHyperThreadingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DisableHyperThreadingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,9 +369,9 @@ namespace VimApi
         }
         
         private void OnSearchDatastoreOperationCompleted(object arg) {
-            if ((this.ja != null)) {
+            if ((this.SearchDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ja(this, new SearchDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchDatastoreCompleted(this, new SearchDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -426,9 +426,9 @@ namespace VimApi
         /// HostDatastoreBrowserSearchResults.
         /// </summary>
         private void OnSearchDatastore_TaskOperationCompleted(object arg) {
-            if ((this.jb != null)) {
+            if ((this.SearchDatastore_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jb(this, new SearchDatastore_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchDatastore_TaskCompleted(this, new SearchDatastore_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,11 +480,11 @@ namespace VimApi
         }
         
         private void OnSearchDatastoreSubFoldersOperationCompleted(object arg) {
-            if ((this.jc != null)) {
+            if ((this.SearchDatastoreSubFoldersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler receives the array through the typed event args. Reading it when
                 // Error is set is not safe.
-                this.jc(this, new SearchDatastoreSubFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchDatastoreSubFoldersCompleted(this, new SearchDatastoreSubFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -532,9 +532,9 @@ namespace VimApi
         }
         
         private void OnSearchDatastoreSubFolders_TaskOperationCompleted(object arg) {
-            if ((this.jd != null)) {
+            if ((this.SearchDatastoreSubFolders_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jd(this, new SearchDatastoreSubFolders_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchDatastoreSubFolders_TaskCompleted(this, new SearchDatastoreSubFolders_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -578,11 +578,11 @@ namespace VimApi
         }
         
         private void OnDeleteFileOperationCompleted(object arg) {
-            if ((this.je != null)) {
+            if ((this.DeleteFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A failed delete shows up only as invokeArgs.Error. Callers that attach no
                 // handler never learn that it failed.
-                this.je(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -624,10 +624,10 @@ namespace VimApi
         }
         
         private void OnUpdateLocalSwapDatastoreOperationCompleted(object arg) {
-            if ((this.jf != null)) {
+            if ((this.UpdateLocalSwapDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result is carried here, only Error, Cancelled and UserState.
-                this.jf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateLocalSwapDatastoreCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -720,5 +720,21 @@ namespace VimApi {
             // Passes a null userState, like the other short overloads.
             this.RefreshHealthStatusSystemAsync(_this, null);
         }
+
+        /// <remarks/>
+        public virtual void RefreshHealthStatusSystemAsync(ManagedObjectReference _this, object userState) {
+            if ((this.RefreshHealthStatusSystemOperationCompleted == null)) {
+                this.RefreshHealthStatusSystemOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRefreshHealthStatusSystemOperationCompleted);
+            }
+            this.InvokeAsync("RefreshHealthStatusSystem", new object[] {
+                        _this}, this.RefreshHealthStatusSystemOperationCompleted, userState);
+        }
+
+        private void OnRefreshHealthStatusSystemOperationCompleted(object arg) {
+            if ((null != RefreshHealthStatusSystemCompleted)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                RefreshHealthStatusSystemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -14,12 +14,12 @@ namespace VimApi {
         /// result, including any error, is dropped without being raised.
         /// </summary>
         private void OnUpdateConsoleIpRouteConfigOperationCompleted(object arg) {
-            if ((this.kv != null)) {
+            if ((this.UpdateConsoleIpRouteConfigCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation has no return value, so only Error, Cancelled and UserState are
                 // passed on. Handlers must check Error themselves, because a SOAP fault is not
                 // thrown here.
-                this.kv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateConsoleIpRouteConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -83,9 +83,9 @@ namespace VimApi {
         /// exists, and otherwise drops the outcome, including any error, without raising anything.
         /// </summary>
         private void OnAddVirtualSwitchOperationCompleted(object arg) {
-            if ((this.kw != null)) {
+            if ((this.AddVirtualSwitchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddVirtualSwitchCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace VimApi {
         /// event args and are not thrown.
         /// </summary>
         private void OnRemoveVirtualSwitchOperationCompleted(object arg) {
-            if ((this.kx != null)) {
+            if ((this.RemoveVirtualSwitchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveVirtualSwitchCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace VimApi {
         /// handler is attached.
         /// </summary>
         private void OnUpdateVirtualSwitchOperationCompleted(object arg) {
-            if ((this.ky != null)) {
+            if ((this.UpdateVirtualSwitchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ky(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateVirtualSwitchCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace VimApi {
         /// state, because there is no result.
         /// </summary>
         private void OnAddPortGroupOperationCompleted(object arg) {
-            if ((this.kz != null)) {
+            if ((this.AddPortGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddPortGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace VimApi {
         /// attached.
         /// </summary>
         private void OnRemovePortGroupOperationCompleted(object arg) {
-            if ((this.la != null)) {
+            if ((this.RemovePortGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.la(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemovePortGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace VimApi {
         /// Raises lb with the outcome of UpdatePortGroupAsync.
         /// </summary>
         private void OnUpdatePortGroupOperationCompleted(object arg) {
-            if ((this.lb != null)) {
+            if ((this.UpdatePortGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdatePortGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -405,9 +405,9 @@ namespace VimApi {
         /// Raises lc with the outcome of UpdatePhysicalNicLinkSpeedAsync.
         /// </summary>
         private void OnUpdatePhysicalNicLinkSpeedOperationCompleted(object arg) {
-            if ((this.lc != null)) {
+            if ((this.UpdatePhysicalNicLinkSpeedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdatePhysicalNicLinkSpeedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,11 +465,11 @@ namespace VimApi {
         /// args object, so subscribers to ld can read the hint array from the event.
         /// </summary>
         private void OnQueryNetworkHintOperationCompleted(object arg) {
-            if ((this.ld != null)) {
+            if ((this.QueryNetworkHintCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args receive the raw results array. Reading the result from them when
                 // Error is set is expected to throw rather than return partial data.
-                this.ld(this, new VimApi.QueryNetworkHintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QueryNetworkHintCompleted(this, new VimApi.QueryNetworkHintCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -527,9 +527,9 @@ namespace VimApi {
         /// and cancellation.
         /// </summary>
         private void OnAddVirtualNicOperationCompleted(object arg) {
-            if ((this.le != null)) {
+            if ((this.AddVirtualNicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.le(this, new VimApi.AddVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddVirtualNicCompleted(this, new VimApi.AddVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,9 +576,9 @@ namespace VimApi {
         /// Raises lf with the outcome of RemoveVirtualNicAsync.
         /// </summary>
         private void OnRemoveVirtualNicOperationCompleted(object arg) {
-            if ((this.lf != null)) {
+            if ((this.RemoveVirtualNicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -628,9 +628,9 @@ namespace VimApi {
         /// Raises lg with the outcome of UpdateVirtualNicAsync.
         /// </summary>
         private void OnUpdateVirtualNicOperationCompleted(object arg) {
-            if ((this.lg != null)) {
+            if ((this.UpdateVirtualNicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -687,9 +687,9 @@ namespace VimApi {
         /// Raises lh with typed args that carry the returned string.
         /// </summary>
         private void OnAddServiceConsoleVirtualNicOperationCompleted(object arg) {
-            if ((this.lh != null)) {
+            if ((this.AddServiceConsoleVirtualNicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lh(this, new VimApi.AddServiceConsoleVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddServiceConsoleVirtualNicCompleted(this, new VimApi.AddServiceConsoleVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -738,9 +738,9 @@ namespace VimApi {
         /// without a subscriber.
         /// </summary>
         private void OnRemoveServiceConsoleVirtualNicOperationCompleted(object arg) {
-            if ((this.li != null)) {
+            if ((this.RemoveServiceConsoleVirtualNicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.li(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

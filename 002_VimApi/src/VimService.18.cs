@@ -13,11 +13,11 @@ namespace VimApi {
         /// is null, the outcome is discarded, including any Error, and nothing is rethrown.
         /// </summary>
         private void OnReconfigureSnmpAgentOperationCompleted(object arg) {
-            if ((this.lx != null)) {
+            if ((this.ReconfigureSnmpAgentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only Error, Cancelled and UserState are passed on because this operation returns
                 // no value.
-                this.lx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureSnmpAgentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -68,9 +68,9 @@ namespace VimApi {
         
         private void OnSendTestNotificationOperationCompleted(object arg) {
             // When this field is null, the result and any Error are discarded without notice.
-            if ((this.ly != null)) {
+            if ((this.SendTestNotificationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ly(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendTestNotificationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -126,10 +126,10 @@ namespace VimApi {
         
         private void OnRetrieveDiskPartitionInfoOperationCompleted(object arg) {
             // When this field is null, the returned partition data and any Error are dropped.
-            if ((this.lz != null)) {
+            if ((this.RetrieveDiskPartitionInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed whole, so the typed event args can expose results[0].
-                this.lz(this, new RetrieveDiskPartitionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveDiskPartitionInfoCompleted(this, new RetrieveDiskPartitionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,11 +185,11 @@ namespace VimApi {
         
         private void OnComputeDiskPartitionInfoOperationCompleted(object arg) {
             // When this field is null, the computed info and any Error are discarded.
-            if ((this.ma != null)) {
+            if ((this.ComputeDiskPartitionInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Typed args wrap Results so the returned HostDiskPartitionInfo reaches the
                 // handler.
-                this.ma(this, new ComputeDiskPartitionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ComputeDiskPartitionInfoCompleted(this, new ComputeDiskPartitionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,9 +239,9 @@ namespace VimApi {
         
         private void OnUpdateDiskPartitionsOperationCompleted(object arg) {
             // When this field is null, a failure of the update goes unseen.
-            if ((this.mb != null)) {
+            if ((this.UpdateDiskPartitionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDiskPartitionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -292,10 +292,10 @@ namespace VimApi {
         
         private void OnFormatVmfsOperationCompleted(object arg) {
             // When this field is null, the new volume and any Error are discarded.
-            if ((this.mc != null)) {
+            if ((this.FormatVmfsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed so the typed args can expose the HostVmfsVolume.
-                this.mc(this, new FormatVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FormatVmfsCompleted(this, new FormatVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,9 +339,9 @@ namespace VimApi {
         
         private void OnRescanVmfsOperationCompleted(object arg) {
             // When this field is null, a rescan failure goes unseen.
-            if ((this.md != null)) {
+            if ((this.RescanVmfsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.md(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RescanVmfsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace VimApi {
         
         private void OnAttachVmfsExtentOperationCompleted(object arg) {
             // When this field is null, an attach failure goes unseen.
-            if ((this.me != null)) {
+            if ((this.AttachVmfsExtentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.me(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AttachVmfsExtentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,9 +440,9 @@ namespace VimApi {
         
         private void OnUpgradeVmfsOperationCompleted(object arg) {
             // When this field is null, an upgrade failure goes unseen.
-            if ((this.mf != null)) {
+            if ((this.UpgradeVmfsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeVmfsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -486,9 +486,9 @@ namespace VimApi {
         
         private void OnUpgradeVmLayoutOperationCompleted(object arg) {
             // When this field is null, a failure goes unseen.
-            if ((this.mg != null)) {
+            if ((this.UpgradeVmLayoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeVmLayoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -536,9 +536,9 @@ namespace VimApi {
         
         private void OnRescanHbaOperationCompleted(object arg) {
             // When this field is null, a rescan failure goes unseen.
-            if ((this.mh != null)) {
+            if ((this.RescanHbaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RescanHbaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -582,9 +582,9 @@ namespace VimApi {
         
         private void OnRescanAllHbaOperationCompleted(object arg) {
             // When this field is null, a failure goes unseen.
-            if ((this.mi != null)) {
+            if ((this.RescanAllHbaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RescanAllHbaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -632,9 +632,9 @@ namespace VimApi {
         
         private void OnUpdateSoftwareInternetScsiEnabledOperationCompleted(object arg) {
             // When this field is null, a failure goes unseen.
-            if ((this.mj != null)) {
+            if ((this.UpdateSoftwareInternetScsiEnabledCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSoftwareInternetScsiEnabledCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -685,9 +685,9 @@ namespace VimApi {
         
         private void OnUpdateInternetScsiDiscoveryPropertiesOperationCompleted(object arg) {
             // When this field is null, a failure goes unseen.
-            if ((this.mk != null)) {
+            if ((this.UpdateInternetScsiDiscoveryPropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateInternetScsiDiscoveryPropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -60,12 +60,12 @@ namespace VimApi {
         /// any server fault, and the caller never learns that the call failed.
         /// </summary>
         private void OnUpdateInternetScsiAuthenticationPropertiesOperationCompleted(object arg) {
-            if ((this.ml != null)) {
+            if ((this.UpdateInternetScsiAuthenticationPropertiesCompleted != null)) {
                 // The base class's InvokeAsync always hands this callback an
                 // InvokeCompletedEventArgs, so the cast cannot fail for calls started here.
                 // Results is not read because the operation is void.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ml(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateInternetScsiAuthenticationPropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,9 +121,9 @@ namespace VimApi {
         /// event-based call are lost.
         /// </summary>
         private void OnUpdateInternetScsiIPPropertiesOperationCompleted(object arg) {
-            if ((this.mm != null)) {
+            if ((this.UpdateInternetScsiIPPropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateInternetScsiIPPropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,9 +175,9 @@ namespace VimApi {
         /// Without a handler on mn, failures of UpdateInternetScsiNameAsync go unseen.
         /// </summary>
         private void OnUpdateInternetScsiNameOperationCompleted(object arg) {
-            if ((this.mn != null)) {
+            if ((this.UpdateInternetScsiNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateInternetScsiNameCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace VimApi {
         /// Reports alias completion through mo. When mo is null, errors are discarded.
         /// </summary>
         private void OnUpdateInternetScsiAliasOperationCompleted(object arg) {
-            if ((this.mo != null)) {
+            if ((this.UpdateInternetScsiAliasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateInternetScsiAliasCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,9 +283,9 @@ namespace VimApi {
         /// Passes completion to mp only if a handler is attached.
         /// </summary>
         private void OnAddInternetScsiSendTargetsOperationCompleted(object arg) {
-            if ((this.mp != null)) {
+            if ((this.AddInternetScsiSendTargetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddInternetScsiSendTargetsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace VimApi {
         /// When no handler is attached to mq, the outcome of the removal is lost.
         /// </summary>
         private void OnRemoveInternetScsiSendTargetsOperationCompleted(object arg) {
-            if ((this.mq != null)) {
+            if ((this.RemoveInternetScsiSendTargetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveInternetScsiSendTargetsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace VimApi {
         /// Reports through mr. With no handler attached, failures are silent.
         /// </summary>
         private void OnAddInternetScsiStaticTargetsOperationCompleted(object arg) {
-            if ((this.mr != null)) {
+            if ((this.AddInternetScsiStaticTargetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddInternetScsiStaticTargetsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,9 +440,9 @@ namespace VimApi {
         /// When ms is null, errors from the event-based removal are dropped.
         /// </summary>
         private void OnRemoveInternetScsiStaticTargetsOperationCompleted(object arg) {
-            if ((this.ms != null)) {
+            if ((this.RemoveInternetScsiStaticTargetsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ms(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveInternetScsiStaticTargetsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,9 +490,9 @@ namespace VimApi {
         /// Forwards to mt only when a handler is attached.
         /// </summary>
         private void OnEnableMultipathPathOperationCompleted(object arg) {
-            if ((this.mt != null)) {
+            if ((this.EnableMultipathPathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EnableMultipathPathCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -538,9 +538,9 @@ namespace VimApi {
         /// Without a handler on mu, a failed disable goes unreported.
         /// </summary>
         private void OnDisableMultipathPathOperationCompleted(object arg) {
-            if ((this.mu != null)) {
+            if ((this.DisableMultipathPathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DisableMultipathPathCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -589,9 +589,9 @@ namespace VimApi {
         /// Passes completion to mv only when a handler is attached.
         /// </summary>
         private void OnSetMultipathLunPolicyOperationCompleted(object arg) {
-            if ((this.mv != null)) {
+            if ((this.SetMultipathLunPolicyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMultipathLunPolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -634,9 +634,9 @@ namespace VimApi {
         /// If mw is null, a failed refresh from the event-based call is never reported.
         /// </summary>
         private void OnRefreshStorageSystemOperationCompleted(object arg) {
-            if ((this.mw != null)) {
+            if ((this.RefreshStorageSystemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RefreshStorageSystemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

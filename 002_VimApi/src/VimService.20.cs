@@ -6,11 +6,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 namespace VimApi {
-  [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-  [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceMockable.XmlSerializers")]
-  [System.Diagnostics.DebuggerStepThroughAttribute()]
-  [System.ComponentModel.DesignerCategoryAttribute("code")]
-  [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim25")]
   public partial class VimService : SoapHttpClientProtocol {
     
     public virtual void UpdateIpConfigAsync(ManagedObjectReference _this, HostIpConfig ipConfig, object userState) {

@@ -10,11 +10,6 @@ using System.Web.Services.Description;
     
 
 /// <remarks/>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim25")]
-[System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceMockable.XmlSerializers")]
 public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
     private void OnMoveInto_TaskOperationCompleted(object arg) {

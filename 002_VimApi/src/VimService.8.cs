@@ -1,9 +1,4 @@
 namespace VimApi {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceMockable.XmlSerializers")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim25")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public virtual void CreateVM_TaskAsync(ManagedObjectReference _this, VirtualMachineConfigSpec config, ManagedObjectReference pool, ManagedObjectReference host) {
             this.CreateVM_TaskAsync(_this, config, pool, host, null);

@@ -82,11 +82,11 @@ namespace VimApi {
         /// without notice.
         /// </summary>
         private void OnMigrateVM_TaskOperationCompleted(object arg) {
-            if ((this.hm != null)) {
+            if ((this.MigrateVM_TaskCompleted != null)) {
                 // arg is always the InvokeCompletedEventArgs built by the base class for this
                 // operation. Results is only meaningful when Error is null and Cancelled is false.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hm(this, new MigrateVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MigrateVM_TaskCompleted(this, new MigrateVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,11 +136,11 @@ namespace VimApi {
         /// Results. A caller can only inspect Error and Cancelled.
         /// </summary>
         private void OnRelocateVMOperationCompleted(object arg) {
-            if ((this.hn != null)) {
+            if ((this.RelocateVMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // userState comes back unchanged, which lets a caller with several RelocateVM
                 // calls pending tell them apart.
-                this.hn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RelocateVMCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,11 +187,11 @@ namespace VimApi {
         }
         
         private void OnRelocateVM_TaskOperationCompleted(object arg) {
-            if ((this.ho != null)) {
+            if ((this.RelocateVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args wrap the raw Results array so the handler can read the
                 // returned reference.
-                this.ho(this, new RelocateVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RelocateVM_TaskCompleted(this, new RelocateVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +249,9 @@ namespace VimApi {
         /// When the field checked here is null, a finished clone reports nothing to the caller.
         /// </summary>
         private void OnCloneVMOperationCompleted(object arg) {
-            if ((this.hp != null)) {
+            if ((this.CloneVMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hp(this, new CloneVMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CloneVMCompleted(this, new CloneVMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +307,9 @@ namespace VimApi {
         /// This raises the typed completion args so the handler can read the returned reference.
         /// </summary>
         private void OnCloneVM_TaskOperationCompleted(object arg) {
-            if ((this.hq != null)) {
+            if ((this.CloneVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hq(this, new CloneVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CloneVM_TaskCompleted(this, new CloneVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -352,9 +352,9 @@ namespace VimApi {
         /// This is a void operation, so only Error, Cancelled and UserState reach the handler.
         /// </summary>
         private void OnMarkAsTemplateOperationCompleted(object arg) {
-            if ((this.hr != null)) {
+            if ((this.MarkAsTemplateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MarkAsTemplateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace VimApi {
         /// Completion is dropped when the field checked here is null.
         /// </summary>
         private void OnMarkAsVirtualMachineOperationCompleted(object arg) {
-            if ((this.hs != null)) {
+            if ((this.MarkAsVirtualMachineCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MarkAsVirtualMachineCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,9 +447,9 @@ namespace VimApi {
         /// Only Error, Cancelled and UserState are reported.
         /// </summary>
         private void OnUnregisterVMOperationCompleted(object arg) {
-            if ((this.ht != null)) {
+            if ((this.UnregisterVMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ht(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnregisterVMCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,9 +490,9 @@ namespace VimApi {
         /// This is a void completion, so there is no Results array to expose.
         /// </summary>
         private void OnResetGuestInformationOperationCompleted(object arg) {
-            if ((this.hu != null)) {
+            if ((this.ResetGuestInformationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResetGuestInformationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace VimApi {
         /// The handler runs on the captured synchronization context.
         /// </summary>
         private void OnMountToolsInstallerOperationCompleted(object arg) {
-            if ((this.hv != null)) {
+            if ((this.MountToolsInstallerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MountToolsInstallerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -577,9 +577,9 @@ namespace VimApi {
         /// This is a void completion, reporting only Error, Cancelled and UserState.
         /// </summary>
         private void OnUnmountToolsInstallerOperationCompleted(object arg) {
-            if ((this.hw != null)) {
+            if ((this.UnmountToolsInstallerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnmountToolsInstallerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -625,9 +625,9 @@ namespace VimApi {
         /// This is a void completion, so any error is visible only through Error.
         /// </summary>
         private void OnUpgradeToolsOperationCompleted(object arg) {
-            if ((this.hx != null)) {
+            if ((this.UpgradeToolsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeToolsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -676,9 +676,9 @@ namespace VimApi {
         /// The typed args carry the Results array so the handler can read the returned reference.
         /// </summary>
         private void OnUpgradeTools_TaskOperationCompleted(object arg) {
-            if ((this.hy != null)) {
+            if ((this.UpgradeTools_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hy(this, new UpgradeTools_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeTools_TaskCompleted(this, new UpgradeTools_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

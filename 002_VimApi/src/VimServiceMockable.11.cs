@@ -30,9 +30,9 @@ namespace VimApi {
         }
         
         private void OnResetListViewFromViewOperationCompleted(object arg) {
-            if ((this.nl != null)) {
+            if ((this.ResetListViewFromViewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nl(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ResetListViewFromViewCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -69,9 +69,9 @@ namespace VimApi {
         }
         
         private void OnDestroyViewOperationCompleted(object arg) {
-            if ((this.nm != null)) {
+            if ((this.DestroyViewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nm(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.DestroyViewCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -111,9 +111,9 @@ namespace VimApi {
         }
         
         private void OnCreateInventoryViewOperationCompleted(object arg) {
-            if ((this.nn != null)) {
+            if ((this.CreateInventoryViewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nn(this, new CreateInventoryViewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CreateInventoryViewCompleted(this, new CreateInventoryViewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -162,9 +162,9 @@ namespace VimApi {
         }
 
         private void OnCreateContainerViewOperationCompleted(object arg) {
-            if ((this.np != null)) {
+            if ((this.CreateContainerViewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.np(this, new CreateContainerViewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CreateContainerViewCompleted(this, new CreateContainerViewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -207,9 +207,9 @@ namespace VimApi {
         }
         
         private void OnCreateListViewOperationCompleted(object arg) {
-            if ((this.nq != null)) {
+            if ((this.CreateListViewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nq(this, new CreateListViewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CreateListViewCompleted(this, new CreateListViewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -252,9 +252,9 @@ namespace VimApi {
         }
         
         private void OnCreateListViewFromViewOperationCompleted(object arg) {
-            if ((this.nr != null)) {
+            if ((this.CreateListViewFromViewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nr(this, new CreateListViewFromViewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CreateListViewFromViewCompleted(this, new CreateListViewFromViewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -294,9 +294,9 @@ namespace VimApi {
         }
         
         private void OnRevertToSnapshotOperationCompleted(object arg) {
-            if ((this.ns != null)) {
+            if ((this.RevertToSnapshotCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ns(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.RevertToSnapshotCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -339,9 +339,9 @@ namespace VimApi {
         }
         
         private void OnRevertToSnapshot_TaskOperationCompleted(object arg) {
-            if ((this.nt != null)) {
+            if ((this.RevertToSnapshot_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nt(this, new RevertToSnapshot_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.RevertToSnapshot_TaskCompleted(this, new RevertToSnapshot_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -381,9 +381,9 @@ namespace VimApi {
         }
         
         private void OnRemoveSnapshotOperationCompleted(object arg) {
-            if ((this.nu != null)) {
+            if ((this.RemoveSnapshotCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nu(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.RemoveSnapshotCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -426,9 +426,9 @@ namespace VimApi {
         }
         
         private void OnRemoveSnapshot_TaskOperationCompleted(object arg) {
-            if ((this.nv != null)) {
+            if ((this.RemoveSnapshot_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nv(this, new RemoveSnapshot_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.RemoveSnapshot_TaskCompleted(this, new RemoveSnapshot_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -471,9 +471,9 @@ namespace VimApi {
         }
         
         private void OnRenameSnapshotOperationCompleted(object arg) {
-            if ((this.nw != null)) {
+            if ((this.RenameSnapshotCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.RenameSnapshotCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 

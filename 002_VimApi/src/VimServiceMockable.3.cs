@@ -7,11 +7,6 @@ namespace VimApi {
 
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceMockable.XmlSerializers")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name = "VimBinding", Namespace = "urn:vim25")]
     public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event AssignUserToGroupCompletedEventHandler AssignUserToGroupCompleted;

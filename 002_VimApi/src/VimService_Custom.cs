@@ -15,18 +15,18 @@ namespace VimApi
     public delegate void ValidateMigrationCompletedEventHandler(object sender, ValidateMigrationCompletedEventArgs e);
     public delegate void QueryVMotionCompatibilityCompletedEventHandler(object sender, QueryVMotionCompatibilityCompletedEventArgs e);
     public delegate void RetrieveProductComponentsCompletedEventHandler(object sender, RetrieveProductComponentsCompletedEventArgs e);
-    public delegate void UpdateServiceMessageCompletedEventHandler(object sender, UpdateServiceMessageCompletedEventArgs e);
+    public delegate void UpdateServiceMessageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void LoginCompletedEventHandler(object sender, LoginCompletedEventArgs e);
     public delegate void LoginBySSPICompletedEventHandler(object sender, LoginBySSPICompletedEventArgs e);
-    public delegate void LogoutCompletedEventHandler(object sender, LogoutCompletedEventArgs e);
+    public delegate void LogoutCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void AcquireLocalTicketCompletedEventHandler(object sender, AcquireLocalTicketCompletedEventArgs e);
-    public delegate void TerminateSessionCompletedEventHandler(object sender, TerminateSessionCompletedEventArgs e);
-    public delegate void SetLocaleCompletedEventHandler(object sender, SetLocaleCompletedEventArgs e);
+    public delegate void TerminateSessionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SetLocaleCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void ImpersonateUserCompletedEventHandler(object sender, ImpersonateUserCompletedEventArgs e);
     public delegate void SessionIsActiveCompletedEventHandler(object sender, SessionIsActiveCompletedEventArgs e);
-    public delegate void CancelTaskCompletedEventHandler(object sender, CancelTaskCompletedEventArgs e);
-    public delegate void UpdateProgressCompletedEventHandler(object sender, UpdateProgressCompletedEventArgs e);
-    public delegate void SetTaskStateCompletedEventHandler(object sender, SetTaskStateCompletedEventArgs e);
+    public delegate void CancelTaskCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void UpdateProgressCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void SetTaskStateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void ReadNextTasksCompletedEventHandler(object sender, ReadNextTasksCompletedEventArgs e);
     public delegate void ReadPreviousTasksCompletedEventHandler(object sender, ReadPreviousTasksCompletedEventArgs e);
     public delegate void CreateCollectorForTasksCompletedEventHandler(object sender, CreateCollectorForTasksCompletedEventArgs e);
@@ -39,58 +39,58 @@ namespace VimApi
     /// both argument classes share.
     /// </summary>
     public delegate void CreateVirtualDisk_TaskCompletedEventHandler(object sender, CreateVirtualDisk_TaskCompletedEventArgs e);
-    public delegate void DeleteVirtualDiskCompletedEventHandler(object sender, DeleteVirtualDiskCompletedEventArgs e);
+    public delegate void DeleteVirtualDiskCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void DeleteVirtualDisk_TaskCompletedEventHandler(object sender, DeleteVirtualDisk_TaskCompletedEventArgs e);
     public delegate void MoveVirtualDiskCompletedEventHandler(object sender, MoveVirtualDiskCompletedEventArgs e);
     public delegate void MoveVirtualDisk_TaskCompletedEventHandler(object sender, MoveVirtualDisk_TaskCompletedEventArgs e);
     public delegate void CopyVirtualDiskCompletedEventHandler(object sender, CopyVirtualDiskCompletedEventArgs e);
     public delegate void CopyVirtualDisk_TaskCompletedEventHandler(object sender, CopyVirtualDisk_TaskCompletedEventArgs e);
-    public delegate void ExtendVirtualDiskCompletedEventHandler(object sender, ExtendVirtualDiskCompletedEventArgs e);
+    public delegate void ExtendVirtualDiskCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void ExtendVirtualDisk_TaskCompletedEventHandler(object sender, ExtendVirtualDisk_TaskCompletedEventArgs e);
     public delegate void QueryVirtualDiskFragmentationCompletedEventHandler(object sender, QueryVirtualDiskFragmentationCompletedEventArgs e);
-    public delegate void DefragmentVirtualDiskCompletedEventHandler(object sender, DefragmentVirtualDiskCompletedEventArgs e);
+    public delegate void DefragmentVirtualDiskCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void DefragmentVirtualDisk_TaskCompletedEventHandler(object sender, DefragmentVirtualDisk_TaskCompletedEventArgs e);
-    public delegate void ShrinkVirtualDiskCompletedEventHandler(object sender, ShrinkVirtualDiskCompletedEventArgs e);
+    public delegate void ShrinkVirtualDiskCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void ShrinkVirtualDisk_TaskCompletedEventHandler(object sender, ShrinkVirtualDisk_TaskCompletedEventArgs e);
-    public delegate void InflateVirtualDiskCompletedEventHandler(object sender, InflateVirtualDiskCompletedEventArgs e);
+    public delegate void InflateVirtualDiskCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void InflateVirtualDisk_TaskCompletedEventHandler(object sender, InflateVirtualDisk_TaskCompletedEventArgs e);
-    public delegate void ZeroFillVirtualDiskCompletedEventHandler(object sender, ZeroFillVirtualDiskCompletedEventArgs e);
+    public delegate void ZeroFillVirtualDiskCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void ZeroFillVirtualDisk_TaskCompletedEventHandler(object sender, ZeroFillVirtualDisk_TaskCompletedEventArgs e);
-    public delegate void SetVirtualDiskUuidCompletedEventHandler(object sender, SetVirtualDiskUuidCompletedEventArgs e);
+    public delegate void SetVirtualDiskUuidCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void QueryVirtualDiskUuidCompletedEventHandler(object sender, QueryVirtualDiskUuidCompletedEventArgs e);
     public delegate void QueryVirtualDiskGeometryCompletedEventHandler(object sender, QueryVirtualDiskGeometryCompletedEventArgs e);
     public delegate void CreateSnapshotCompletedEventHandler(object sender, CreateSnapshotCompletedEventArgs e);
     public delegate void CreateSnapshot_TaskCompletedEventHandler(object sender, CreateSnapshot_TaskCompletedEventArgs e);
-    public delegate void RevertToCurrentSnapshotCompletedEventHandler(object sender, RevertToCurrentSnapshotCompletedEventArgs e);
+    public delegate void RevertToCurrentSnapshotCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void RevertToCurrentSnapshot_TaskCompletedEventHandler(object sender, RevertToCurrentSnapshot_TaskCompletedEventArgs e);
-    public delegate void RemoveAllSnapshotsCompletedEventHandler(object sender, RemoveAllSnapshotsCompletedEventArgs e);
+    public delegate void RemoveAllSnapshotsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void RemoveAllSnapshots_TaskCompletedEventHandler(object sender, RemoveAllSnapshots_TaskCompletedEventArgs e);
-    public delegate void ReconfigVMCompletedEventHandler(object sender, ReconfigVMCompletedEventArgs e);
+    public delegate void ReconfigVMCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void ReconfigVM_TaskCompletedEventHandler(object sender, ReconfigVM_TaskCompletedEventArgs e);
-    public delegate void UpgradeVMCompletedEventHandler(object sender, UpgradeVMCompletedEventArgs e);
+    public delegate void UpgradeVMCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void UpgradeVM_TaskCompletedEventHandler(object sender, UpgradeVM_TaskCompletedEventArgs e);
-    public delegate void PowerOnVMCompletedEventHandler(object sender, PowerOnVMCompletedEventArgs e);
+    public delegate void PowerOnVMCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void PowerOnVM_TaskCompletedEventHandler(object sender, PowerOnVM_TaskCompletedEventArgs e);
-    public delegate void PowerOffVMCompletedEventHandler(object sender, PowerOffVMCompletedEventArgs e);
+    public delegate void PowerOffVMCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void PowerOffVM_TaskCompletedEventHandler(object sender, PowerOffVM_TaskCompletedEventArgs e);
-    public delegate void SuspendVMCompletedEventHandler(object sender, SuspendVMCompletedEventArgs e);
+    public delegate void SuspendVMCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void SuspendVM_TaskCompletedEventHandler(object sender, SuspendVM_TaskCompletedEventArgs e);
-    public delegate void ResetVMCompletedEventHandler(object sender, ResetVMCompletedEventArgs e);
+    public delegate void ResetVMCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void ResetVM_TaskCompletedEventHandler(object sender, ResetVM_TaskCompletedEventArgs e);
     /// <summary>
     /// The guest shutdown, reboot and standby calls and the answer call have only a plain-named
     /// delegate in this list, with no "_Task" partner.
     /// </summary>
-    public delegate void ShutdownGuestCompletedEventHandler(object sender, ShutdownGuestCompletedEventArgs e);
-    public delegate void RebootGuestCompletedEventHandler(object sender, RebootGuestCompletedEventArgs e);
-    public delegate void StandbyGuestCompletedEventHandler(object sender, StandbyGuestCompletedEventArgs e);
-    public delegate void AnswerVMCompletedEventHandler(object sender, AnswerVMCompletedEventArgs e);
-    public delegate void CustomizeVMCompletedEventHandler(object sender, CustomizeVMCompletedEventArgs e);
+    public delegate void ShutdownGuestCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void RebootGuestCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void StandbyGuestCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void AnswerVMCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void CustomizeVMCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void CustomizeVM_TaskCompletedEventHandler(object sender, CustomizeVM_TaskCompletedEventArgs e);
-    public delegate void CheckCustomizationSpecCompletedEventHandler(object sender, CheckCustomizationSpecCompletedEventArgs e);
-    public delegate void MigrateVMCompletedEventHandler(object sender, MigrateVMCompletedEventArgs e);
+    public delegate void CheckCustomizationSpecCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    public delegate void MigrateVMCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void MigrateVM_TaskCompletedEventHandler(object sender, MigrateVM_TaskCompletedEventArgs e);
-    public delegate void RelocateVMCompletedEventHandler(object sender, RelocateVMCompletedEventArgs e);
+    public delegate void RelocateVMCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     #endregion
 
