@@ -28,6 +28,25 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
     [System.SerializableAttribute()]
+    public class ArrayOfDatastoreHostMount {
+        private DatastoreHostMount[] DatastoreHostMountField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("DatastoreHostMount")]
+        public virtual DatastoreHostMount[] DatastoreHostMount {
+            get {
+                return this.DatastoreHostMountField;
+            }
+            set {
+                this.DatastoreHostMountField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
     public class ArrayOfManagedObjectReference {
         private ManagedObjectReference[] ManagedObjectReferenceField;
         
@@ -152,7 +171,80 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
     [System.SerializableAttribute()]
+    public class DatastoreInfo : DynamicData {
+        private string nameField;
+        
+        public virtual string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
     public class DatastoreSummary : DynamicData {
+        private string nameField;
+        
+        private long capacityField;
+        
+        private long freeSpaceField;
+        
+        private bool multipleHostAccessField;
+        
+        private bool multipleHostAccessFieldSpecified;
+        
+        public virtual string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public virtual long capacity {
+            get {
+                return this.capacityField;
+            }
+            set {
+                this.capacityField = value;
+            }
+        }
+        
+        public virtual long freeSpace {
+            get {
+                return this.freeSpaceField;
+            }
+            set {
+                this.freeSpaceField = value;
+            }
+        }
+        
+        public virtual bool multipleHostAccess {
+            get {
+                return this.multipleHostAccessField;
+            }
+            set {
+                this.multipleHostAccessField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public virtual bool multipleHostAccessSpecified {
+            get {
+                return this.multipleHostAccessFieldSpecified;
+            }
+            set {
+                this.multipleHostAccessFieldSpecified = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
@@ -161,6 +253,16 @@ namespace VimApi {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
     [System.SerializableAttribute()]
     public class Description : DynamicData {
+        private string labelField;
+        
+        public virtual string label {
+            get {
+                return this.labelField;
+            }
+            set {
+                this.labelField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
@@ -176,7 +278,28 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
     [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ArrayOfDatastoreHostMount))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ArrayOfManagedObjectReference))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LocalDatastoreInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ParaVirtualSCSIController))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualCdrom))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualCdromAtapiBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDisk))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskFlatVer2BackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskRawDiskMappingVer1BackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualDiskRawDiskVer2BackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualE1000))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualEthernetCardDistributedVirtualPortBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualIDEController))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualKeyboard))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineRuntimeInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineVMCIDevice))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualMachineVideoCard))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualPCIController))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualPS2Controller))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualPointingDevice))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualPointingDeviceDeviceBackingInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VirtualSIOController))]
     public class DynamicData {
     }
     
@@ -619,6 +742,14 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
     [System.SerializableAttribute()]
+    public class LocalDatastoreInfo : DatastoreInfo {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
     public class LocalizedMethodFault : DynamicData {
     }
     
@@ -680,6 +811,14 @@ namespace VimApi {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
     [System.SerializableAttribute()]
     public class OptionDef : DynamicData {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class ParaVirtualSCSIController : VirtualDevice {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
@@ -966,6 +1105,130 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
     [System.SerializableAttribute()]
+    public class VirtualCdrom : VirtualDevice {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualCdromAtapiBackingInfo : VirtualDeviceBackingInfo {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualDevice : DynamicData {
+        private int keyField;
+        
+        private Description deviceInfoField;
+        
+        private VirtualDeviceBackingInfo backingField;
+        
+        public virtual int key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        public virtual Description deviceInfo {
+            get {
+                return this.deviceInfoField;
+            }
+            set {
+                this.deviceInfoField = value;
+            }
+        }
+        
+        public virtual VirtualDeviceBackingInfo backing {
+            get {
+                return this.backingField;
+            }
+            set {
+                this.backingField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualDeviceBackingInfo : DynamicData {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualDeviceFileBackingInfo : VirtualDeviceBackingInfo {
+        private ManagedObjectReference datastoreField;
+        
+        public virtual ManagedObjectReference datastore {
+            get {
+                return this.datastoreField;
+            }
+            set {
+                this.datastoreField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualDisk : VirtualDevice {
+        private long capacityInKBField;
+        
+        public virtual long capacityInKB {
+            get {
+                return this.capacityInKBField;
+            }
+            set {
+                this.capacityInKBField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualDiskFlatVer2BackingInfo : VirtualDeviceFileBackingInfo {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualDiskRawDiskMappingVer1BackingInfo : VirtualDeviceFileBackingInfo {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualDiskRawDiskVer2BackingInfo : VirtualDeviceBackingInfo {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
     public class VirtualDiskSpec : DynamicData {
     }
     
@@ -974,7 +1237,50 @@ namespace VimApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
     [System.SerializableAttribute()]
+    public class VirtualE1000 : VirtualDevice {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualEthernetCardDistributedVirtualPortBackingInfo : VirtualDeviceBackingInfo {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
     public class VirtualHardware : DynamicData {
+        private VirtualDevice[] deviceField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("device")]
+        public virtual VirtualDevice[] device {
+            get {
+                return this.deviceField;
+            }
+            set {
+                this.deviceField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualIDEController : VirtualDevice {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualKeyboard : VirtualDevice {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
@@ -1055,6 +1361,16 @@ namespace VimApi {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
     [System.SerializableAttribute()]
     public class VirtualMachineFileInfo : DynamicData {
+        private string vmPathNameField;
+        
+        public virtual string vmPathName {
+            get {
+                return this.vmPathNameField;
+            }
+            set {
+                this.vmPathNameField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
@@ -1105,6 +1421,86 @@ namespace VimApi {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
     [System.SerializableAttribute()]
     public class VirtualMachineRelocateSpec : DynamicData {
+        private ManagedObjectReference datastoreField;
+        
+        private VirtualMachineRelocateSpecDiskLocator[] diskField;
+        
+        public virtual ManagedObjectReference datastore {
+            get {
+                return this.datastoreField;
+            }
+            set {
+                this.datastoreField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("disk")]
+        public virtual VirtualMachineRelocateSpecDiskLocator[] disk {
+            get {
+                return this.diskField;
+            }
+            set {
+                this.diskField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualMachineRelocateSpecDiskLocator : DynamicData {
+        private ManagedObjectReference datastoreField;
+        
+        private int diskIdField;
+        
+        public virtual ManagedObjectReference datastore {
+            get {
+                return this.datastoreField;
+            }
+            set {
+                this.datastoreField = value;
+            }
+        }
+        
+        public virtual int diskId {
+            get {
+                return this.diskIdField;
+            }
+            set {
+                this.diskIdField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualMachineRuntimeInfo : DynamicData {
+        private ManagedObjectReference hostField;
+        
+        private VirtualMachinePowerState powerStateField;
+        
+        public virtual ManagedObjectReference host {
+            get {
+                return this.hostField;
+            }
+            set {
+                this.hostField = value;
+            }
+        }
+        
+        public virtual VirtualMachinePowerState powerState {
+            get {
+                return this.powerStateField;
+            }
+            set {
+                this.powerStateField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
@@ -1113,6 +1509,62 @@ namespace VimApi {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
     [System.SerializableAttribute()]
     public class VirtualMachineSummary : DynamicData {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualMachineVMCIDevice : VirtualDevice {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualMachineVideoCard : VirtualDevice {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualPCIController : VirtualDevice {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualPS2Controller : VirtualDevice {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualPointingDevice : VirtualDevice {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualPointingDeviceDeviceBackingInfo : VirtualDeviceBackingInfo {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.SerializableAttribute()]
+    public class VirtualSIOController : VirtualDevice {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
