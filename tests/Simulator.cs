@@ -8,7 +8,7 @@ using VimApi;
 namespace Tests
 {
     /// <summary>govmomi's simulator from stubs/vcsim on a free 127.0.0.1 port, with a logged-in VimService.</summary>
-    public sealed class Simulator : IDisposable
+    public class Simulator : IDisposable
     {
         private readonly Process m_process;
         public readonly string Url;

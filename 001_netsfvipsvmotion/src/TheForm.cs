@@ -240,6 +240,23 @@ namespace net.sf.vip.svmotion
 
         #region VirtualMachines
 
+        /// <summary>
+        /// Fills VirtualMachines with the VMs under RootEntity.
+        /// </summary>
+        public void InitListOfVMs()
+        {
+            if (RootEntity is HostSystem)
+                AddChildVMs(((HostSystem)RootEntity).VirtualMachines);
+            else if (RootEntity is ComputeResource)
+                AddChildVMs(((ComputeResource)RootEntity).Hosts);
+            else if (RootEntity is ResourcePool)
+                AddChildVMs((ResourcePool)RootEntity);
+            else if (RootEntity is Folder)
+                AddChildVMs(((Folder)RootEntity).ChildEntities);
+            else if (RootEntity is Datacenter)
+                AddChildVMs(((Datacenter)RootEntity).VmFolder.ChildEntities);
+        }
+
         private void AddChildVMs(HostSystem[] hsArray)
         {
             for (int i = 0; i < hsArray.Length; i++)
@@ -653,9 +670,6 @@ namespace net.sf.vip.svmotion
             if (!SVMDataSet.HasChanges())
             {
                 MessageBox.Show("No changes detected");
-                // The Apply button carries DialogResult.Cancel, so the click would otherwise close
-                // the form. OnClosing cancels the close while this flag is set.
-                m_cancel_close = true;
                 return;
             }
             ThreadPool.QueueUserWorkItem(ApplyChanges);
@@ -974,7 +988,6 @@ namespace net.sf.vip.svmotion
             // 
             // m_btn_apply
             // 
-            this.m_btn_apply.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.m_btn_apply.Enabled = false;
             this.m_btn_apply.Location = new System.Drawing.Point(402, 429);
             this.m_btn_apply.Name = "m_btn_apply";
