@@ -17,6 +17,7 @@ namespace Tests
             m_sim = sim;
         }
 
+        /// <summary>Mono's message box, a form whose msgbox_text holds the message.</summary>
         private static Form MessageBox()
         {
             return Application.OpenForms.Cast<Form>().SingleOrDefault(f => f.GetType().Name == "MessageBoxForm");

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using net.sf.vip.svmotion;
@@ -36,22 +35,20 @@ namespace Tests
                     var vmNode = Node(form, vmRow.name);
                     Assert.Equal(vmRow.datastoreId, ((SVMotionDataSet.DatastoresRow)vmNode.Parent.Tag).id);
                     Assert.Equal("LocalDS_0", vmNode.Parent.Text);
-                    foreach (var vdRow in vmRow.GetVirtualDisksRows())
+                    var vdRow = vmRow.GetVirtualDisksRows().Single();
+                    var disk = form.TreeView.Nodes.Find(vdRow.id, true).Single();
+                    if (vmRow.name == "DC0_C0_RP0_VM1")
                     {
-                        var disk = All(form, vdRow.id);
-                        if (vmRow.name == "DC0_C0_RP0_VM1")
-                            Assert.Equal(Node(form, "LocalDS_1"), Node(form, "DC0_C0_RP0_VM1 - " + vdRow.name).Parent);
-                        else
-                            Assert.Same(vmNode, disk.Parent);
+                        Assert.Equal("LocalDS_1", disk.Parent.Text);
+                        Assert.Equal("DC0_C0_RP0_VM1 - " + vdRow.name, disk.Text);
                     }
-                    Assert.Single(vmRow.GetVirtualDisksRows());
+                    else
+                    {
+                        Assert.Same(vmNode, disk.Parent);
+                        Assert.Equal(vdRow.name, disk.Text);
+                    }
                 }
             }
-        }
-
-        private static TreeNode All(TheForm form, string key)
-        {
-            return form.TreeView.Nodes.Find(key, true).Single();
         }
 
         [Fact]

@@ -6,7 +6,8 @@ namespace VimApi
 
     /// <summary>
     /// Every delegate here has the same shape: the sender first, then an event-args type named
-    /// after the call it reports. Renaming a delegate, or changing its argument type, breaks every
+    /// after the call it reports, or AsyncCompletedEventArgs for a call that returns nothing.
+    /// Renaming a delegate, or changing its argument type, breaks every
     /// subscriber that names it, and every event below that is declared with it.
     /// </summary>
     public delegate void FindChildCompletedEventHandler(object sender, FindChildCompletedEventArgs e);
