@@ -30,7 +30,7 @@ namespace VimApi
         /// <summary>
         /// The argument is always the InvokeCompletedEventArgs built by the base protocol, so the
         /// cast holds. The handler runs on the synchronization context captured when InvokeAsync
-        /// was called. For a UI thread this means the UI thread. When ia is null, the completion is
+        /// was called. For a UI thread this means the UI thread. When AcquireMksTicketCompleted is null, the completion is
         /// dropped and any error from the call is never surfaced.
         /// </summary>
         private void OnAcquireMksTicketOperationCompleted(object arg) {
@@ -101,7 +101,7 @@ namespace VimApi
         
         /// <summary>
         /// For a void operation the result array carries nothing useful. Only Error, Cancelled and
-        /// UserState are forwarded, as a plain AsyncCompletedEventArgs. When ib is null, nothing is
+        /// UserState are forwarded, as a plain AsyncCompletedEventArgs. When SetScreenResolutionCompleted is null, nothing is
         /// raised.
         /// </summary>
         private void OnSetScreenResolutionOperationCompleted(object arg) {
@@ -137,7 +137,7 @@ namespace VimApi
         }
         
         /// <summary>
-        /// Completion is reported through ic, on the context captured at this call.
+        /// Completion is reported through DefragmentAllDisksCompleted, on the context captured at this call.
         /// </summary>
         public virtual void DefragmentAllDisksAsync(ManagedObjectReference _this, object userState) {
             if ((this.DefragmentAllDisksOperationCompleted == null)) {
@@ -148,7 +148,7 @@ namespace VimApi
         }
         
         /// <summary>
-        /// Nothing is raised when ic is null, so failures of the asynchronous call go unseen.
+        /// Nothing is raised when DefragmentAllDisksCompleted is null, so failures of the asynchronous call go unseen.
         /// </summary>
         private void OnDefragmentAllDisksOperationCompleted(object arg) {
             if ((this.DefragmentAllDisksCompleted != null)) {
@@ -189,7 +189,7 @@ namespace VimApi
         
         /// <summary>
         /// Only the error, cancellation flag and user state are forwarded, because the operation
-        /// has no return value. When ie is null, nothing is raised.
+        /// has no return value. When RemoveAlarmCompleted is null, nothing is raised.
         /// </summary>
         private void OnRemoveAlarmOperationCompleted(object arg) {
             if ((this.RemoveAlarmCompleted != null)) {
@@ -231,7 +231,7 @@ namespace VimApi
         }
         
         /// <summary>
-        /// Completion is forwarded through ig, with the same dropping behavior when it is null.
+        /// Completion is forwarded through ReconfigureAlarmCompleted, with the same dropping behavior when it is null.
         /// </summary>
         private void OnReconfigureAlarmOperationCompleted(object arg) {
             if ((this.ReconfigureAlarmCompleted != null)) {
@@ -338,7 +338,7 @@ namespace VimApi
         }
         
         /// <summary>
-        /// Completion goes through ii; when ii is null, the results are discarded.
+        /// Completion goes through GetAlarmCompleted; when GetAlarmCompleted is null, the results are discarded.
         /// </summary>
         private void OnGetAlarmOperationCompleted(object arg) {
             if ((this.GetAlarmCompleted != null)) {
@@ -383,7 +383,7 @@ namespace VimApi
         }
         
         /// <summary>
-        /// Completion goes through ij; when ij is null, the results are discarded.
+        /// Completion goes through GetAlarmStateCompleted; when GetAlarmStateCompleted is null, the results are discarded.
         /// </summary>
         private void OnGetAlarmStateOperationCompleted(object arg) {
             if ((this.GetAlarmStateCompleted != null)) {
@@ -431,7 +431,7 @@ namespace VimApi
         }
         
         /// <summary>
-        /// Completion goes through ik. The event array stays inside the results until the args
+        /// Completion goes through ReadNextEventsCompleted. The event array stays inside the results until the args
         /// object reads it.
         /// </summary>
         private void OnReadNextEventsOperationCompleted(object arg) {
@@ -477,7 +477,7 @@ namespace VimApi
         }
         
         /// <summary>
-        /// Completion goes through il; when il is null, nothing is raised.
+        /// Completion goes through ReadPreviousEventsCompleted; when ReadPreviousEventsCompleted is null, nothing is raised.
         /// </summary>
         private void OnReadPreviousEventsOperationCompleted(object arg) {
             if ((this.ReadPreviousEventsCompleted != null)) {
@@ -522,7 +522,7 @@ namespace VimApi
         }
         
         /// <summary>
-        /// Completion goes through im, carrying the new collector reference inside the results.
+        /// Completion goes through CreateCollectorForEventsCompleted, carrying the new collector reference inside the results.
         /// </summary>
         private void OnCreateCollectorForEventsOperationCompleted(object arg) {
             if ((this.CreateCollectorForEventsCompleted != null)) {
@@ -567,7 +567,7 @@ namespace VimApi
         }
         
         /// <summary>
-        /// The operation has no return value, so only status fields are forwarded through io.
+        /// The operation has no return value, so only status fields are forwarded through LogUserEventCompleted.
         /// </summary>
         private void OnLogUserEventOperationCompleted(object arg) {
             if ((this.LogUserEventCompleted != null)) {
@@ -612,7 +612,7 @@ namespace VimApi
         }
         
         /// <summary>
-        /// Completion goes through iq; when iq is null, the results are discarded.
+        /// Completion goes through QueryEventsCompleted; when QueryEventsCompleted is null, the results are discarded.
         /// </summary>
         private void OnQueryEventsOperationCompleted(object arg) {
             if ((this.QueryEventsCompleted != null)) {
@@ -657,7 +657,7 @@ namespace VimApi
         }
         
         /// <summary>
-        /// Only status fields are forwarded through ir, since the operation returns nothing.
+        /// Only status fields are forwarded through PostEventCompleted, since the operation returns nothing.
         /// </summary>
         private void OnPostEventOperationCompleted(object arg) {
             if ((this.PostEventCompleted != null)) {

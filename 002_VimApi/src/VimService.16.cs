@@ -10,7 +10,7 @@ namespace VimApi {
 
         /// <summary>
         /// Completion callback for the event-based UpdateConsoleIpRoute call, marshalled back by
-        /// InvokeAsync with an InvokeCompletedEventArgs. If no handler is attached to kv, the
+        /// InvokeAsync with an InvokeCompletedEventArgs. If no handler is attached to UpdateConsoleIpRouteConfigCompleted, the
         /// result, including any error, is dropped without being raised.
         /// </summary>
         private void OnUpdateConsoleIpRouteConfigOperationCompleted(object arg) {
@@ -79,7 +79,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// The completion handler for AddVirtualSwitchAsync. It raises kw only when a subscriber
+        /// The completion handler for AddVirtualSwitchAsync. It raises AddVirtualSwitchCompleted only when a subscriber
         /// exists, and otherwise drops the outcome, including any error, without raising anything.
         /// </summary>
         private void OnAddVirtualSwitchOperationCompleted(object arg) {
@@ -136,7 +136,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Raises kx for RemoveVirtualSwitchAsync. Errors and cancellation are reported through the
+        /// Raises RemoveVirtualSwitchCompleted for RemoveVirtualSwitchAsync. Errors and cancellation are reported through the
         /// event args and are not thrown.
         /// </summary>
         private void OnRemoveVirtualSwitchOperationCompleted(object arg) {
@@ -192,7 +192,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Raises ky with the outcome of UpdateVirtualSwitchAsync. Nothing is raised when no
+        /// Raises UpdateVirtualSwitchCompleted with the outcome of UpdateVirtualSwitchAsync. Nothing is raised when no
         /// handler is attached.
         /// </summary>
         private void OnUpdateVirtualSwitchOperationCompleted(object arg) {
@@ -244,7 +244,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Raises kz for AddPortGroupAsync. The event carries only the error, cancellation and user
+        /// Raises AddPortGroupCompleted for AddPortGroupAsync. The event carries only the error, cancellation and user
         /// state, because there is no result.
         /// </summary>
         private void OnAddPortGroupOperationCompleted(object arg) {
@@ -294,7 +294,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Raises la with the outcome of RemovePortGroupAsync, or does nothing if no handler is
+        /// Raises RemovePortGroupCompleted with the outcome of RemovePortGroupAsync, or does nothing if no handler is
         /// attached.
         /// </summary>
         private void OnRemovePortGroupOperationCompleted(object arg) {
@@ -348,7 +348,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Raises lb with the outcome of UpdatePortGroupAsync.
+        /// Raises UpdatePortGroupCompleted with the outcome of UpdatePortGroupAsync.
         /// </summary>
         private void OnUpdatePortGroupOperationCompleted(object arg) {
             if ((this.UpdatePortGroupCompleted != null)) {
@@ -402,7 +402,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Raises lc with the outcome of UpdatePhysicalNicLinkSpeedAsync.
+        /// Raises UpdatePhysicalNicLinkSpeedCompleted with the outcome of UpdatePhysicalNicLinkSpeedAsync.
         /// </summary>
         private void OnUpdatePhysicalNicLinkSpeedOperationCompleted(object arg) {
             if ((this.UpdatePhysicalNicLinkSpeedCompleted != null)) {
@@ -462,7 +462,7 @@ namespace VimApi {
         
         /// <summary>
         /// Unlike the void operations, this handler passes invokeArgs.Results into a typed event
-        /// args object, so subscribers to ld can read the hint array from the event.
+        /// args object, so subscribers to QueryNetworkHintCompleted can read the hint array from the event.
         /// </summary>
         private void OnQueryNetworkHintOperationCompleted(object arg) {
             if ((this.QueryNetworkHintCompleted != null)) {
@@ -523,7 +523,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Raises le with typed args that carry the returned string from results, along with error
+        /// Raises AddVirtualNicCompleted with typed args that carry the returned string from results, along with error
         /// and cancellation.
         /// </summary>
         private void OnAddVirtualNicOperationCompleted(object arg) {
@@ -573,7 +573,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Raises lf with the outcome of RemoveVirtualNicAsync.
+        /// Raises RemoveVirtualNicCompleted with the outcome of RemoveVirtualNicAsync.
         /// </summary>
         private void OnRemoveVirtualNicOperationCompleted(object arg) {
             if ((this.RemoveVirtualNicCompleted != null)) {
@@ -625,7 +625,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Raises lg with the outcome of UpdateVirtualNicAsync.
+        /// Raises UpdateVirtualNicCompleted with the outcome of UpdateVirtualNicAsync.
         /// </summary>
         private void OnUpdateVirtualNicOperationCompleted(object arg) {
             if ((this.UpdateVirtualNicCompleted != null)) {
@@ -684,7 +684,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Raises lh with typed args that carry the returned string.
+        /// Raises AddServiceConsoleVirtualNicCompleted with typed args that carry the returned string.
         /// </summary>
         private void OnAddServiceConsoleVirtualNicOperationCompleted(object arg) {
             if ((this.AddServiceConsoleVirtualNicCompleted != null)) {
@@ -734,7 +734,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Raises li with the outcome of RemoveServiceConsoleVirtualNicAsync, or does nothing
+        /// Raises RemoveServiceConsoleVirtualNicCompleted with the outcome of RemoveServiceConsoleVirtualNicAsync, or does nothing
         /// without a subscriber.
         /// </summary>
         private void OnRemoveServiceConsoleVirtualNicOperationCompleted(object arg) {

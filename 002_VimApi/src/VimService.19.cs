@@ -56,7 +56,7 @@ namespace VimApi {
         /// <summary>
         /// Runs when an event-based UpdateInternetScsiAuthenticationProperties call finishes. The
         /// operation returns nothing, so only the error, the cancelled flag and the caller's user
-        /// state are passed on. If no handler is attached to ml, the outcome is dropped, including
+        /// state are passed on. If no handler is attached to UpdateInternetScsiAuthenticationPropertiesCompleted, the outcome is dropped, including
         /// any server fault, and the caller never learns that the call failed.
         /// </summary>
         private void OnUpdateInternetScsiAuthenticationPropertiesOperationCompleted(object arg) {
@@ -117,7 +117,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Forwards completion to mm only when a handler is attached. Otherwise errors from the
+        /// Forwards completion to UpdateInternetScsiIPPropertiesCompleted only when a handler is attached. Otherwise errors from the
         /// event-based call are lost.
         /// </summary>
         private void OnUpdateInternetScsiIPPropertiesOperationCompleted(object arg) {
@@ -172,7 +172,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Without a handler on mn, failures of UpdateInternetScsiNameAsync go unseen.
+        /// Without a handler on UpdateInternetScsiNameCompleted, failures of UpdateInternetScsiNameAsync go unseen.
         /// </summary>
         private void OnUpdateInternetScsiNameOperationCompleted(object arg) {
             if ((this.UpdateInternetScsiNameCompleted != null)) {
@@ -224,7 +224,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Reports alias completion through mo. When mo is null, errors are discarded.
+        /// Reports alias completion through UpdateInternetScsiAliasCompleted. When UpdateInternetScsiAliasCompleted is null, errors are discarded.
         /// </summary>
         private void OnUpdateInternetScsiAliasOperationCompleted(object arg) {
             if ((this.UpdateInternetScsiAliasCompleted != null)) {
@@ -280,7 +280,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Passes completion to mp only if a handler is attached.
+        /// Passes completion to AddInternetScsiSendTargetsCompleted only if a handler is attached.
         /// </summary>
         private void OnAddInternetScsiSendTargetsOperationCompleted(object arg) {
             if ((this.AddInternetScsiSendTargetsCompleted != null)) {
@@ -333,7 +333,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When no handler is attached to mq, the outcome of the removal is lost.
+        /// When no handler is attached to RemoveInternetScsiSendTargetsCompleted, the outcome of the removal is lost.
         /// </summary>
         private void OnRemoveInternetScsiSendTargetsOperationCompleted(object arg) {
             if ((this.RemoveInternetScsiSendTargetsCompleted != null)) {
@@ -386,7 +386,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Reports through mr. With no handler attached, failures are silent.
+        /// Reports through AddInternetScsiStaticTargetsCompleted. With no handler attached, failures are silent.
         /// </summary>
         private void OnAddInternetScsiStaticTargetsOperationCompleted(object arg) {
             if ((this.AddInternetScsiStaticTargetsCompleted != null)) {
@@ -437,7 +437,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When ms is null, errors from the event-based removal are dropped.
+        /// When RemoveInternetScsiStaticTargetsCompleted is null, errors from the event-based removal are dropped.
         /// </summary>
         private void OnRemoveInternetScsiStaticTargetsOperationCompleted(object arg) {
             if ((this.RemoveInternetScsiStaticTargetsCompleted != null)) {
@@ -487,7 +487,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Forwards to mt only when a handler is attached.
+        /// Forwards to EnableMultipathPathCompleted only when a handler is attached.
         /// </summary>
         private void OnEnableMultipathPathOperationCompleted(object arg) {
             if ((this.EnableMultipathPathCompleted != null)) {
@@ -535,7 +535,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Without a handler on mu, a failed disable goes unreported.
+        /// Without a handler on DisableMultipathPathCompleted, a failed disable goes unreported.
         /// </summary>
         private void OnDisableMultipathPathOperationCompleted(object arg) {
             if ((this.DisableMultipathPathCompleted != null)) {
@@ -586,7 +586,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Passes completion to mv only when a handler is attached.
+        /// Passes completion to SetMultipathLunPolicyCompleted only when a handler is attached.
         /// </summary>
         private void OnSetMultipathLunPolicyOperationCompleted(object arg) {
             if ((this.SetMultipathLunPolicyCompleted != null)) {
@@ -631,7 +631,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If mw is null, a failed refresh from the event-based call is never reported.
+        /// If RefreshStorageSystemCompleted is null, a failed refresh from the event-based call is never reported.
         /// </summary>
         private void OnRefreshStorageSystemOperationCompleted(object arg) {
             if ((this.RefreshStorageSystemCompleted != null)) {

@@ -51,7 +51,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// This runs when InvokeAsync finishes. If no handler is attached to dm, the result is
+        /// This runs when InvokeAsync finishes. If no handler is attached to QueryLicenseSourceAvailabilityCompleted, the result is
         /// dropped, and so is any error.
         /// </summary>
         private void OnQueryLicenseSourceAvailabilityOperationCompleted(object arg) {
@@ -109,7 +109,7 @@ namespace VimApi {
         }
         
         private void OnQueryLicenseUsageOperationCompleted(object arg) {
-            // The completion is delivered only when dn is set. Otherwise the outcome of the call
+            // The completion is delivered only when QueryLicenseUsageCompleted is set. Otherwise the outcome of the call
             // is lost.
             if ((this.QueryLicenseUsageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
@@ -160,7 +160,7 @@ namespace VimApi {
         }
         
         private void OnSetLicenseEditionOperationCompleted(object arg) {
-            // Nothing is raised when dp is null.
+            // Nothing is raised when SetLicenseEditionCompleted is null.
             if ((this.SetLicenseEditionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no Results, so the plain AsyncCompletedEventArgs is used.
@@ -214,7 +214,7 @@ namespace VimApi {
         }
         
         private void OnCheckLicenseFeatureOperationCompleted(object arg) {
-            // Nothing is raised when dq is null.
+            // Nothing is raised when CheckLicenseFeatureCompleted is null.
             if ((this.CheckLicenseFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.CheckLicenseFeatureCompleted(this, new CheckLicenseFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -267,7 +267,7 @@ namespace VimApi {
         }
         
         private void OnEnableFeatureOperationCompleted(object arg) {
-            // Nothing is raised when dr is null.
+            // Nothing is raised when EnableFeatureCompleted is null.
             if ((this.EnableFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.EnableFeatureCompleted(this, new EnableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -317,7 +317,7 @@ namespace VimApi {
         }
         
         private void OnDisableFeatureOperationCompleted(object arg) {
-            // Nothing is raised when ds is null.
+            // Nothing is raised when DisableFeatureCompleted is null.
             if ((this.DisableFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.DisableFeatureCompleted(this, new DisableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -365,7 +365,7 @@ namespace VimApi {
         }
         
         private void OnConfigureLicenseSourceOperationCompleted(object arg) {
-            // Nothing is raised when dt is null.
+            // Nothing is raised when ConfigureLicenseSourceCompleted is null.
             if ((this.ConfigureLicenseSourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.ConfigureLicenseSourceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -406,7 +406,7 @@ namespace VimApi {
         }
         
         private void OnReloadOperationCompleted(object arg) {
-            // Nothing is raised when du is null.
+            // Nothing is raised when ReloadCompleted is null.
             if ((this.ReloadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.ReloadCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -451,7 +451,7 @@ namespace VimApi {
         }
         
         private void OnRenameOperationCompleted(object arg) {
-            // Nothing is raised when dv is null.
+            // Nothing is raised when RenameCompleted is null.
             if ((this.RenameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.RenameCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -501,7 +501,7 @@ namespace VimApi {
         }
         
         private void OnRename_TaskOperationCompleted(object arg) {
-            // Nothing is raised when dw is null.
+            // Nothing is raised when Rename_TaskCompleted is null.
             if ((this.Rename_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.Rename_TaskCompleted(this, new Rename_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -542,7 +542,7 @@ namespace VimApi {
         }
         
         private void OnDestroyOperationCompleted(object arg) {
-            // Nothing is raised when dx is null.
+            // Nothing is raised when DestroyCompleted is null.
             if ((this.DestroyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.DestroyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -587,7 +587,7 @@ namespace VimApi {
         }
         
         private void OnDestroy_TaskOperationCompleted(object arg) {
-            // Nothing is raised when dy is null.
+            // Nothing is raised when Destroy_TaskCompleted is null.
             if ((this.Destroy_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.Destroy_TaskCompleted(this, new Destroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -629,7 +629,7 @@ namespace VimApi {
         }
         
         private void OnDestroyNetworkOperationCompleted(object arg) {
-            // Nothing is raised when dz is null.
+            // Nothing is raised when DestroyNetworkCompleted is null.
             if ((this.DestroyNetworkCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.DestroyNetworkCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -678,7 +678,7 @@ namespace VimApi {
         }
         
         private void OnQueryPerfProviderSummaryOperationCompleted(object arg) {
-            // Nothing is raised when ea is null.
+            // Nothing is raised when QueryPerfProviderSummaryCompleted is null.
             if ((this.QueryPerfProviderSummaryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The results are wrapped in the typed args, and reading the result there rethrows

@@ -29,7 +29,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// This runs when the asynchronous call finishes. If fo is null, the outcome, including any
+        /// This runs when the asynchronous call finishes. If CreateTaskCompleted is null, the outcome, including any
         /// error, is dropped and nothing is raised.
         /// </summary>
         private void OnCreateTaskOperationCompleted(object arg) {
@@ -127,7 +127,7 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// If fp is null, the completion is dropped, and any server error goes unseen.
+        /// If RetrieveUserGroupsCompleted is null, the completion is dropped, and any server error goes unseen.
         /// </summary>
         private void OnRetrieveUserGroupsOperationCompleted(object arg) {
             if ((this.RetrieveUserGroupsCompleted != null)) {
