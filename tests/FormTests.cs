@@ -119,6 +119,7 @@ namespace Tests
                 Assert.Equal("Cannot relocate to parent", DragOver(form, clusterVm, ds0));
                 Assert.Equal("Cannot relocate to a virtual disk", DragOver(form, clusterVm, hostVm.Nodes[0]));
                 Assert.Equal("Insufficient free space", DragOver(form, hostVm, local));
+                Assert.Equal("Insufficient free space", DragOver(form, hostVm.Nodes[0], local));
                 Assert.Null(DragOver(form, clusterVm, Node(form, "LocalDS_1")));
                 Assert.Null(DragOver(form, clusterVm.Nodes[0], Node(form, "LocalDS_1")));
             }

@@ -125,18 +125,21 @@ namespace net.sf.vip.svmotion
                 return;
             // Invoke blocks the worker until LoadTreeView has finished on the GUI thread.
             Invoke(new InvokeOnGuiThreadDelegate(LoadTreeView));
-            TreeView.ExpandAll();
-            // Makes the rows as loaded the baseline. Later datastoreId edits from drag and drop
-            // then show up in HasChanges and GetChanges on Apply.
-            SVMDataSet.AcceptChanges();
-            TreeView.Nodes[0].EnsureVisible();
-            m_spin_progress_bar = false;
+            Invoke(new InvokeOnGuiThreadDelegate(delegate
+            {
+                TreeView.ExpandAll();
+                // Makes the rows as loaded the baseline. Later datastoreId edits from drag and drop
+                // then show up in HasChanges and GetChanges on Apply.
+                SVMDataSet.AcceptChanges();
+                TreeView.Nodes[0].EnsureVisible();
+                m_spin_progress_bar = false;
 
-            m_panel_loading.Hide();
-            // Every control starts disabled in the designer and is enabled only once loading
-            // completes.
-            foreach (Control c in Controls)
-                c.Enabled = true;
+                m_panel_loading.Hide();
+                // Every control starts disabled in the designer and is enabled only once loading
+                // completes.
+                foreach (Control c in Controls)
+                    c.Enabled = true;
+            }));
         }
 
         public void LoadVMsIntoDataSet()
@@ -164,9 +167,9 @@ namespace net.sf.vip.svmotion
             var dsid = "";
             foreach (Datastore ds in vm.Datastores)
             {
-                // The first datastore in vm.Datastores whose name occurs in the config file path
-                // wins. An empty string is returned when none matches.
-                if (vm.Config.files.vmPathName.Contains(ds.Summary.name))
+                // The datastore whose bracketed name begins the config file path wins. An empty
+                // string is returned when none matches.
+                if (vm.Config.files.vmPathName.StartsWith("[" + ds.Summary.name + "]"))
                 {
                     dsid = ds.ID;
                     break;
@@ -538,6 +541,10 @@ namespace net.sf.vip.svmotion
                             errmsg = "Cannot relocate to same datastore";
                         }
                     }
+                    if (errmsg == "" && vdRow.size > Util.GetFreeSpace(itemAt))
+                    {
+                        errmsg = "Insufficient free space";
+                    }
                 }
                 else if (itemAt.Tag is SVMotionDataSet.DatastoresRow || itemAt.Tag is SVMotionDataSet.VirtualMachinesRow)
                 {
@@ -659,6 +666,7 @@ namespace net.sf.vip.svmotion
                         dn.Remove();
                         dn.Text = vdRow.name;
                         tn1.Nodes.Add(dn);
+                        break;
                     }
                 }
             }
