@@ -200,9 +200,9 @@ namespace net.sf.vip.svmotion
                 // and any disk under 1 GB shows 0.
                 vdRow.size = (vDisk.capacityInKB / 1024) / 1024;
                 vdRow.virtualMachineId = vmRow._id;
-                var tmp = (VirtualDeviceFileBackingInfo)vDisk.backing;
+                var backing = (VirtualDeviceFileBackingInfo)vDisk.backing;
                 // A disk with no datastore reference is placed on its VM's datastore.
-                vdRow.datastoreId = tmp.datastore != null ? tmp.datastore.Value : vmRow.datastoreId;
+                vdRow.datastoreId = backing.datastore != null ? backing.datastore.Value : vmRow.datastoreId;
                 SVMDataSet.VirtualDisks.AddVirtualDisksRow(vdRow);
             }
         }
@@ -760,8 +760,7 @@ namespace net.sf.vip.svmotion
                 {
                     // The Contains check prevents adding a node twice or removing one that is
                     // absent. Re-added nodes go to the end of the list.
-                    var index = TreeView.Nodes[0].Nodes.Contains(tn);
-                    if (!index)
+                    if (!TreeView.Nodes[0].Nodes.Contains(tn))
                         TreeView.Nodes[0].Nodes.Add(tn);
                 }
             }
@@ -769,8 +768,7 @@ namespace net.sf.vip.svmotion
             {
                 foreach (var tn in LocalDatastores.Values)
                 {
-                    var index = TreeView.Nodes[0].Nodes.Contains(tn);
-                    if (index)
+                    if (TreeView.Nodes[0].Nodes.Contains(tn))
                         tn.Remove();
                 }
             }
