@@ -541,12 +541,8 @@ namespace net.sf.vip.svmotion
                             errmsg = "Cannot relocate to same datastore";
                         }
                     }
-                    if (errmsg == "" && vdRow.size > Util.GetFreeSpace(itemAt))
-                    {
-                        errmsg = "Insufficient free space";
-                    }
                 }
-                else if (itemAt.Tag is SVMotionDataSet.DatastoresRow || itemAt.Tag is SVMotionDataSet.VirtualMachinesRow)
+                if (errmsg == "" && (itemAt.Tag is SVMotionDataSet.DatastoresRow || itemAt.Tag is SVMotionDataSet.VirtualMachinesRow))
                 {
                     var freeSpace = Util.GetFreeSpace(itemAt);
                     long diskSize;
